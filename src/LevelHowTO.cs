@@ -13,7 +13,7 @@ public class LevelHowTO : ALRORIOSingleton<LevelHowTO>
 		// The saved name must contain a space; the second word names the level object, or indexing
 		// [1] throws.
 		string [] gameObjectName = selectedLevelName.Split(' ');
-		GameObject levelGO = GameObject.Find(gameObjectName[1].ToString());
+		GameObject levelGO = GameObject.Find(gameObjectName[1]);
 		StarsManager levelStarsManager = levelGO.GetComponent<StarsManager>();
 
 		string howToText = "Find parking spot and park!\n\r\n\r";
